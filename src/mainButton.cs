@@ -4,10 +4,6 @@ using UnityEngine;
 [Serializable]
 public class mainButton : MonoBehaviour
 {
-    public mainButton()
-    {
-    }
-
     public virtual void Start()
     {
     }
